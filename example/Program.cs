@@ -37,5 +37,5 @@ static void Print(IEnumerable<object> items)
 {
     foreach (var item in items)
         Console.WriteLine(string.Join(" ", new[] { item.GetType().Name }.Concat(item.GetType().GetProperties()
-            .Select(p => p.Name + "=" + (p.GetValue(item) is byte[] bytes ? bytes.ToHex(true) : p.GetValue(item))))));
+            .Select(p => p.Name + "=" + (p.GetValue(item) switch { byte[] bytes => bytes.ToHex(true), var value => value })))));
 }
