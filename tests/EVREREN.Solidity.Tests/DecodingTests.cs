@@ -35,8 +35,8 @@ namespace EVREREN.Solidity.Tests
 
         static string Str(string text)
         {
-            var hex = Encoding.UTF8.GetBytes(text).ToHex();
-            return "0x" + Word("20") + Word(new BigInteger(text.Length)) + hex.PadRight(64, '0');
+            var bytes = Encoding.UTF8.GetBytes(text);
+            return "0x" + Word("20") + Word(bytes.Length) + bytes.ToHex().PadRight(64, '0');
         }
 
         [Fact]
